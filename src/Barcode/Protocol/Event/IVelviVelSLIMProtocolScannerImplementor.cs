@@ -1,0 +1,10 @@
+using System;
+using Android.Runtime;
+
+using Java.Interop;
+
+namespace Com.Velvivel.Slim.Barcode.Protocol.Event {
+	[global::Android.Runtime.RegisterAttribute ("com/velvivel/slim/barcode/protocol/IVelviVelSLIMProtocolBarcodeEventListener", DoNotGenerateAcw=true)]
+	public partial class IVelviVelSLIMProtocolScannerImplementor : global::Java.Lang.Object {
+	}
+}
