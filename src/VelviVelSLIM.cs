@@ -107,7 +107,7 @@ namespace Com.Velvivel.Slim {
 		protected VelviVelSLIM (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		protected VelviVelSLIM ()
+		protected unsafe VelviVelSLIM ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When Java created the object first and then activated this managed peer, Handle is

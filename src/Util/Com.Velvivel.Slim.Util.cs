@@ -84,7 +84,7 @@ namespace Com.Velvivel.Slim.Util {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public VelviVelSLIMByteQueue () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe VelviVelSLIMByteQueue () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When a derived managed type has already been bound to a Java instance during base
 			// construction, the handle is set and no second Java object is created.

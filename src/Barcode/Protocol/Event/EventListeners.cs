@@ -92,7 +92,7 @@ namespace Com.Velvivel.Slim.Barcode.Protocol.Event
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.velvivel.slim.barcode.protocol.event']/interface[@name='VelviVelSLIMProtocolRfidEventListener']"
 	[global::Android.Runtime.Register ("mono/com/velvivel/slim/barcode/protocol/event/VelviVelSLIMProtocolRfidEventListenerImplementor")]
-	internal sealed class IVelviVelSLIMProtocolRfidEventListenerImplementor : global::Java.Lang.Object, IVelviVelSLIMProtocolRfidEventListener {
+	internal sealed partial class IVelviVelSLIMProtocolRfidEventListenerImplementor : global::Java.Lang.Object, IVelviVelSLIMProtocolRfidEventListener {
 		object sender;
 
 		public IVelviVelSLIMProtocolRfidEventListenerImplementor (object sender)

@@ -39,7 +39,7 @@ namespace Com.Velvivel.Slim.Barcode.Protocol.Event {
 	internal class IVelviVelSLIMDeviceDataListenerInvoker : global::Java.Lang.Object, IVelviVelSLIMDeviceDataListener {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/velvivel/slim/barcode/protocol/event/IVelviVelSLIMDeviceDataListener", typeof (IVelviVelSLIMDeviceDataListenerInvoker));
 
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/velvivel/slim/barcode/protocol/event/IVelviVelSLIMDeviceDataListener", typeof (IVelviVelSLIMDeviceDataListenerInvoker));
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/velvivel/slim/barcode/protocol/event/IVelviVelSLIMDeviceDataListener");
 
 		protected override IntPtr ThresholdClass {
 			get { return java_class_ref; }
@@ -89,7 +89,7 @@ namespace Com.Velvivel.Slim.Barcode.Protocol.Event {
 				// The local reference is freed here. Without this, each call leaks one JNI local
 				// reference, which adds up on threads that never return to Java.
 				if (data is not null) {
-					JNIEnv.CopyArray (data, native_data);
+					JNIEnv.CopyArray (native_data, data);
 					JNIEnv.DeleteLocalRef (native_data);
 				}
 			}

@@ -19,7 +19,7 @@ namespace Com.Velvivel.Slim.Barcode.Protocol.Event {
 		/// Looked up once, when the type initialises. The class reference then lives for the rest
 		/// of the process.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/velvivel/slim/barcode/protocol/event/IVelviVelSLIMProtocolListener", typeof (IVelviVelSLIMProtocolListenerInvoker));
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/velvivel/slim/barcode/protocol/event/IVelviVelSLIMProtocolListener");
 
 		protected override IntPtr ThresholdClass {
 			get { return java_class_ref; }

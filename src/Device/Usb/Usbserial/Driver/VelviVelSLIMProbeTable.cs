@@ -36,7 +36,7 @@ namespace Com.Velvivel.Slim.Device.Usb.Usbserial.Driver
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velvivel.slim.device.usb.usbserial.driver']/class[@name='VelviVelSLIMProbeTable']/constructor[@name='VelviVelSLIMProbeTable' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public VelviVelSLIMProbeTable () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe VelviVelSLIMProbeTable () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The handle is already set when Java creates this object for a managed subclass, and
 			// the Java constructor must not run a second time.
