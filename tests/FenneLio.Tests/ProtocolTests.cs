@@ -76,6 +76,8 @@ namespace FenneLio.Tests {
 
 			protocol.SetInitCompleted (true);
 			scanner.PressTrigger ();
+			// The first reply comes after the trigger, the second after all that the trigger set off.
+			protocol.Command (SubcmdSaveParameter);
 			protocol.Command (SubcmdSaveParameter);
 			Assert.Equal (new [] { VelviVelSLIMKeyState.KeyDown }, listener.Triggers);
 			Assert.Empty (listener.Actions);
@@ -89,6 +91,7 @@ namespace FenneLio.Tests {
 			scanner.Present (VelviVelSLIMBarcodeType.BarcodeTypeQR, "qr");
 			scanner.PressTrigger ();
 			scanner.PressMode ();
+			protocol.Command (SubcmdSaveParameter);
 			protocol.Command (SubcmdSaveParameter);
 			Assert.Equal (2, listener.Actions.Count);
 			Assert.Equal (new [] { VelviVelSLIMKeyState.KeyDown }, listener.Modes);
