@@ -7,6 +7,7 @@ using Com.Velvivel.Slim.Barcode.Protocol;
 using Com.Velvivel.Slim.Barcode.Type;
 using Com.Velvivel.Slim.Device.Type;
 using Com.Velvivel.Slim.Util;
+using Java.Nio.Charset;
 using Scanner;
 using Xunit;
 using static Com.Velvivel.Slim.Barcode.Protocol.VelviVelSLIMProtocol;
@@ -69,7 +70,6 @@ namespace FenneLio.Tests {
 		{
 			var protocol = new VelviVelSLIMProtocol (scanner, listener);
 			protocol.Start ();
-			scanner.Present (VelviVelSLIMBarcodeType.BarcodeTypeQR, "qr");
 			scanner.PressTrigger ();
 			protocol.Command (SubcmdSaveParameter);
 			Assert.Empty (listener.Triggers);
@@ -83,9 +83,11 @@ namespace FenneLio.Tests {
 			Assert.Empty (listener.Actions);
 
 			protocol.SetUseControl (true);
+			protocol.Charset = Charset.ForName ("GBK");
+			scanner.Present (VelviVelSLIMBarcodeType.BarcodeTypeQR, CodePagesEncodingProvider.Instance.GetEncoding ("GBK")!.GetBytes ("二维码"));
 			scanner.PressTrigger ();
 			Wait.Until (() => listener.Actions.Count == 2);
-			Assert.Equal ((VelviVelSLIMBarcodeType.BarcodeTypeQR, "qr"), Assert.Single (listener.Barcodes));
+			Assert.Equal ((VelviVelSLIMBarcodeType.BarcodeTypeQR, "二维码"), Assert.Single (listener.Barcodes));
 
 			listener.HandlesKeys = true;
 			scanner.Present (VelviVelSLIMBarcodeType.BarcodeTypeQR, "qr");
