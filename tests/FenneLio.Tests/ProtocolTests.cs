@@ -17,6 +17,14 @@ namespace FenneLio.Tests {
 		readonly SimulatedScanner scanner = Wait.Connected ();
 		readonly ProtocolListener listener = new ();
 
+		VelviVelSLIMModule StartedModule ()
+		{
+			var module = new VelviVelSLIMModule (scanner, listener);
+			module.StartModule ();
+			module.SetInitComplete ();
+			return module;
+		}
+
 		[Fact]
 		public void ProtocolSendsCommandsAndParameters ()
 		{
@@ -103,9 +111,7 @@ namespace FenneLio.Tests {
 		[Fact]
 		public void ModuleReadsABarcodeWithItsTypeTextAndBytes ()
 		{
-			var module = new VelviVelSLIMModule (scanner, listener);
-			module.StartModule ();
-			module.SetInitComplete ();
+			var module = StartedModule ();
 			scanner.Present (VelviVelSLIMBarcodeType.BarcodeTypeEAN13, "4006381333931");
 			Assert.Same (VelviVelSLIMResultCode.Success, module.StartDecode ());
 			Wait.Until (() => listener.Actions.Count == 2);
@@ -125,9 +131,7 @@ namespace FenneLio.Tests {
 		[Fact]
 		public void ModuleDecodesUntilStopped ()
 		{
-			var module = new VelviVelSLIMModule (scanner, listener);
-			module.StartModule ();
-			module.SetInitComplete ();
+			var module = StartedModule ();
 			module.BarcodeTimeOut = 10000;
 			module.StartDecode ();
 			Wait.Until (() => module.IsDoActionSync);
@@ -140,8 +144,7 @@ namespace FenneLio.Tests {
 		[Fact]
 		public void ModuleSetsAndReadsBackParameters ()
 		{
-			var module = new VelviVelSLIMModule (scanner, listener);
-			module.StartModule ();
+			var module = StartedModule ();
 			module.AutoOffTime = 30;
 			module.BarcodeTimeOut = 1500;
 			module.Buzzer = VelviVelSLIMBuzzerState.Off;
