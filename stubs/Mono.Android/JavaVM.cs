@@ -106,7 +106,7 @@ namespace Java.Interop {
 		{
 			lock (gate) {
 				bindings ??= AppDomain.CurrentDomain.GetAssemblies ()
-					.Where (a => !a.IsDynamic)
+					.Where (a => !a.IsDynamic && (a == typeof (JavaVM).Assembly || a.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android")))
 					.SelectMany (a => a.GetTypes ())
 					.Where (t => t.IsClass && t.GetCustomAttribute<RegisterAttribute> (false) != null)
 					.OrderBy (t => t.IsAbstract)
