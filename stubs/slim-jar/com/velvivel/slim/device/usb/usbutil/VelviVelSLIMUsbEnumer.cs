@@ -11,9 +11,8 @@ namespace com.velvivel.slim.device.usb.usbutil {
 		/// <summary>Lists each driver's supported devices, "driver vendor:product", one line each on standard output.</summary>
 		public static void enumerateUsbSerialDrivers ()
 		{
-			foreach (var (vendor, products) in (java.util.HashMap) VelviVelSLIMCdcAcmSerialDriverVelviVelSLIM.getSupportedDevices ())
-				foreach (int product in (int[]) products!)
-					Console.WriteLine ($"{typeof (VelviVelSLIMCdcAcmSerialDriverVelviVelSLIM).FullName} {((java.lang.Integer) vendor).intValue ():x4}:{product:x4}");
+			foreach (var (vendor, product) in VelviVelSLIMCdcAcmSerialDriverVelviVelSLIM.supportedIds ())
+				Console.WriteLine ($"{typeof (VelviVelSLIMCdcAcmSerialDriverVelviVelSLIM).FullName} {vendor:x4}:{product:x4}");
 		}
 
 		public static java.util.List findAllDrivers (UsbManager usbManager) => VelviVelSLIMUsbSerialProber.getDefaultProber ().findAllDrivers (usbManager);

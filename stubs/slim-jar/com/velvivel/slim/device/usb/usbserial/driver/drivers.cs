@@ -3,6 +3,7 @@
 // device that it knows its driver, and the CDC ACM driver with its own table of supported devices.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using android.hardware.usb;
 using Java.Interop;
 
@@ -35,9 +36,8 @@ namespace com.velvivel.slim.device.usb.usbserial.driver {
 		{
 			var table = new VelviVelSLIMProbeTable ();
 			var driver = (java.lang.Class) JavaVM.ClassFor (typeof (VelviVelSLIMCdcAcmSerialDriverVelviVelSLIM));
-			foreach (var (vendor, products) in (java.util.HashMap) VelviVelSLIMCdcAcmSerialDriverVelviVelSLIM.getSupportedDevices ())
-				foreach (int product in (int[]) products!)
-					table.addProduct (((java.lang.Integer) vendor).intValue (), product, driver);
+			foreach (var (vendor, product) in VelviVelSLIMCdcAcmSerialDriverVelviVelSLIM.supportedIds ())
+				table.addProduct (vendor, product, driver);
 			return table;
 		}
 
@@ -79,6 +79,12 @@ namespace com.velvivel.slim.device.usb.usbserial.driver {
 		public static java.util.Map getSupportedDevices () => new java.util.HashMap {
 			[java.lang.Integer.valueOf (0x0483)] = new [] { 0x5740 },
 		};
+
+		/// <summary>The supported devices' vendor and product ids, pair by pair.</summary>
+		internal static IEnumerable<(int Vendor, int Product)> supportedIds () =>
+			from entry in (java.util.HashMap) getSupportedDevices ()
+			from product in (int[]) entry.Value!
+			select (((java.lang.Integer) entry.Key).intValue (), product);
 
 		/// <summary>The device's serial port; nothing of it is bound.</summary>
 		sealed class Port : java.lang.Object, VelviVelSLIMUsbSerialPort {
