@@ -106,7 +106,7 @@ namespace Java.Interop {
 		{
 			lock (gate) {
 				bindings ??= AppDomain.CurrentDomain.GetAssemblies ()
-					.Where (a => !a.IsDynamic && (a == typeof (JavaVM).Assembly || a.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android")))
+					.Where (Binds)
 					.SelectMany (a => a.GetTypes ())
 					.Where (t => t.IsClass && t.GetCustomAttribute<RegisterAttribute> (false) != null)
 					.OrderBy (t => t.IsAbstract)
@@ -114,6 +114,22 @@ namespace Java.Interop {
 					.ToDictionary (g => g.Key, g => g.First ());
 				return bindings.GetValueOrDefault (javaName);
 			}
+		}
+
+		/// <summary>An assembly that binds to this stand-in: it, or one that references it.</summary>
+		static bool Binds (Assembly assembly) =>
+			!assembly.IsDynamic && (assembly == typeof (JavaVM).Assembly || assembly.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android"));
+
+		/// <summary>
+		/// Brings in what the binding assemblies reference, so that one no code has touched yet, such
+		/// as FenneLio under a caller's first call to a host class, is looked through too.
+		/// </summary>
+		static void LoadReferences ()
+		{
+			foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies ().Where (Binds).ToList ())
+				foreach (var reference in assembly.GetReferencedAssemblies ())
+					Assembly.Load (reference);
+			bindings = null;
 		}
 
 		/// <summary>A type with no [Register] of its own, or one that asks for a Java callable wrapper: a caller's subclass or an Implementor.</summary>
@@ -129,7 +145,12 @@ namespace Java.Interop {
 				if (javaTypes.TryGetValue (javaName, out var known))
 					return known;
 				var name = javaName.Replace ('/', '.').Replace ('$', '+');
-				var type = AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic).Select (a => a.GetType (name)).FirstOrDefault (IsJava);
+				Type? Find () => AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic).Select (a => a.GetType (name)).FirstOrDefault (IsJava);
+				var type = Find ();
+				if (type == null) {
+					LoadReferences ();
+					type = Find ();
+				}
 				if (type != null)
 					javaTypes [javaName] = type;
 				return type;
