@@ -81,6 +81,7 @@ namespace FenneLio.Tests {
 			reader.StartDecode ();
 			Wait.Until (() => reader.Action == VelviVelSLIMActionState.Decoding);
 			Assert.Same (VelviVelSLIMResultCode.Success, reader.StopDecode ());
+			Wait.Until (() => actions.Count == 2);
 			Assert.Same (VelviVelSLIMActionState.Stop, reader.Action);
 			Assert.Equal (new [] { VelviVelSLIMActionState.Decoding, VelviVelSLIMActionState.Stop }, actions);
 			reader.DisconnectDevice ();
