@@ -1,19 +1,15 @@
-// Stand-in for Android's USB service (part of the host): the devices attached to it, each with its
-// vendor id, product id and name. A caller that plays the host attaches them (attachDevice).
+// Stand-in for Android's USB service (part of the host): the devices attached to it by name, each
+// with its vendor id and product id. A caller that plays the host attaches them (attachDevice).
 namespace android.hardware.usb {
 
 	sealed class UsbDevice : java.lang.Object {
-		readonly string deviceName;
 		readonly int vendorId, productId;
 
-		internal UsbDevice (string deviceName, int vendorId, int productId)
+		internal UsbDevice (int vendorId, int productId)
 		{
-			this.deviceName = deviceName;
 			this.vendorId = vendorId;
 			this.productId = productId;
 		}
-
-		public string getDeviceName () => deviceName;
 
 		public int getVendorId () => vendorId;
 
@@ -29,7 +25,7 @@ namespace android.hardware.usb {
 		/// <summary>Not Android's: how the stand-in host gets a device plugged in.</summary>
 		public UsbDevice attachDevice (int vendorId, int productId, string deviceName)
 		{
-			var device = new UsbDevice (deviceName, vendorId, productId);
+			var device = new UsbDevice (vendorId, productId);
 			devices [deviceName] = device;
 			return device;
 		}

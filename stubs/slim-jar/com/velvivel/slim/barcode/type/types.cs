@@ -13,8 +13,6 @@ namespace com.velvivel.slim.barcode.type {
 		}
 
 		public static VelviVelSLIMActionState[] values () => constantsOf<VelviVelSLIMActionState> ();
-
-		public static VelviVelSLIMActionState valueOf (string name) => constantOf<VelviVelSLIMActionState> (name);
 	}
 
 	sealed class VelviVelSLIMBuzzerState : java.lang.Enum {
@@ -26,8 +24,6 @@ namespace com.velvivel.slim.barcode.type {
 		}
 
 		public static VelviVelSLIMBuzzerState[] values () => constantsOf<VelviVelSLIMBuzzerState> ();
-
-		public static VelviVelSLIMBuzzerState valueOf (string name) => constantOf<VelviVelSLIMBuzzerState> (name);
 	}
 
 	/// <summary>Whether the scanner beeps while it sleeps.</summary>
@@ -40,8 +36,6 @@ namespace com.velvivel.slim.barcode.type {
 		}
 
 		public static VelviVelSLIMSleepBuzzerState[] values () => constantsOf<VelviVelSLIMSleepBuzzerState> ();
-
-		public static VelviVelSLIMSleepBuzzerState valueOf (string name) => constantOf<VelviVelSLIMSleepBuzzerState> (name);
 	}
 
 	/// <summary>How a command ended.</summary>
@@ -54,10 +48,6 @@ namespace com.velvivel.slim.barcode.type {
 		VelviVelSLIMResultCode (string name) : base (name)
 		{
 		}
-
-		public static VelviVelSLIMResultCode[] values () => constantsOf<VelviVelSLIMResultCode> ();
-
-		public static VelviVelSLIMResultCode valueOf (string name) => constantOf<VelviVelSLIMResultCode> (name);
 	}
 
 	/// <summary>The kind of request the protocol sent last; each is a frame type of its own.</summary>
@@ -71,9 +61,5 @@ namespace com.velvivel.slim.barcode.type {
 		internal readonly byte frame;
 
 		VelviVelSLIMCommandType (string name, byte frame) : base (name) => this.frame = frame;
-
-		public static VelviVelSLIMCommandType[] values () => constantsOf<VelviVelSLIMCommandType> ();
-
-		public static VelviVelSLIMCommandType valueOf (string name) => constantOf<VelviVelSLIMCommandType> (name);
 	}
 }

@@ -9,10 +9,6 @@ namespace com.velvivel.slim.device.type {
 		VelviVelSLIMConnectionState (string name) : base (name)
 		{
 		}
-
-		public static VelviVelSLIMConnectionState[] values () => constantsOf<VelviVelSLIMConnectionState> ();
-
-		public static VelviVelSLIMConnectionState valueOf (string name) => constantOf<VelviVelSLIMConnectionState> (name);
 	}
 
 	/// <summary>A key's state, and the number the scanner reports it with.</summary>
