@@ -27,6 +27,7 @@ namespace Java.Interop {
 		static readonly Dictionary<(Type, string, string), Delegate?> connectors = new ();
 		static readonly List<(string Name, string Signature)> methodIds = new ();
 		static Dictionary<string, Type>? bindings;
+		static bool referencesLoaded;
 		static long last;
 
 		// Handles: one per Java object, for as long as the process runs.
@@ -121,11 +122,12 @@ namespace Java.Interop {
 			!assembly.IsDynamic && (assembly == typeof (JavaVM).Assembly || assembly.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android"));
 
 		/// <summary>
-		/// Brings in what the binding assemblies reference, so that one no code has touched yet, such
-		/// as FenneLio under a caller's first call to a host class, is looked through too.
+		/// Brings in, once, what the binding assemblies reference, so that one no code has touched yet,
+		/// such as FenneLio under a caller's first call to a host class, is looked through too.
 		/// </summary>
 		static void LoadReferences ()
 		{
+			referencesLoaded = true;
 			foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies ().Where (Binds).ToList ())
 				foreach (var reference in assembly.GetReferencedAssemblies ())
 					Assembly.Load (reference);
@@ -147,7 +149,7 @@ namespace Java.Interop {
 				var name = javaName.Replace ('/', '.').Replace ('$', '+');
 				Type? Find () => AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic).Select (a => a.GetType (name)).FirstOrDefault (IsJava);
 				var type = Find ();
-				if (type == null) {
+				if (type == null && !referencesLoaded) {
 					LoadReferences ();
 					type = Find ();
 				}
