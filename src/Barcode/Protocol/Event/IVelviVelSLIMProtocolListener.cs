@@ -36,9 +36,9 @@ namespace Com.Velvivel.Slim.Barcode.Protocol.Event {
 
 		public static new IVelviVelSLIMProtocolListener? Construct (ref JniObjectReference reference, JniObjectReferenceOptions options)
 		{
-			// With Copy the caller keeps its own reference, so nothing is transferred. Otherwise
-			// the wrapper takes over the local reference and frees it.
-			return (IVelviVelSLIMProtocolListener?) GetObject (reference.Handle, options.HasFlag (JniObjectReferenceOptions.Copy) ? JniHandleOwnership.DoNotTransfer : JniHandleOwnership.TransferLocalRef);
+			// With Copy alone the caller keeps its own reference, so nothing is transferred. Otherwise
+			// (CopyAndDispose too) the wrapper takes over the local reference and frees it.
+			return (IVelviVelSLIMProtocolListener?) GetObject (reference.Handle, options == JniObjectReferenceOptions.Copy ? JniHandleOwnership.DoNotTransfer : JniHandleOwnership.TransferLocalRef);
 		}
 
 		public IntPtr ToLocalJniHandle ()
